@@ -1,0 +1,76 @@
+using System;
+using System.Runtime.Serialization;
+namespace be.belvilio.ehealth.technicalconnector.ra.domain
+{
+	using Serializable = global::System.SerializableAttribute;
+	using Exception = global::System.Exception;
+	using IKVM.Attributes;
+	
+	
+	[@Serializable]
+	[global::IKVM.Attributes.ImplementsAttribute(new string[] { "java.io.Serializable" })]
+	public sealed class GeneratedRevocationContract : java.lang.Object, java.io.Serializable.__Interface, ISerializable
+	{
+		private const long serialVersionUID = 1L;
+		private global::System.String dn;
+		private global::System.String revocationReason;
+		private be.belvilio.ehealth.technicalconnector.ra.domain.Actor signer;
+		private be.belvilio.ehealth.technicalconnector.ra.domain.LocalizedText text;
+		public GeneratedRevocationContract()
+		{
+		}
+		
+		public global::System.String getDn()
+		{
+			return dn;
+		}
+		
+		public void setDn(global::System.String dn)
+		{
+			this.dn = dn;
+		}
+		
+		public global::System.String getRevocationReason()
+		{
+			return revocationReason;
+		}
+		
+		public void setRevocationReason(global::System.String revocationReason)
+		{
+			this.revocationReason = revocationReason;
+		}
+		
+		public be.belvilio.ehealth.technicalconnector.ra.domain.Actor getSigner()
+		{
+			return signer;
+		}
+		
+		public void setSigner(be.belvilio.ehealth.technicalconnector.ra.domain.Actor signer)
+		{
+			this.signer = signer;
+		}
+		
+		public be.belvilio.ehealth.technicalconnector.ra.domain.LocalizedText getText()
+		{
+			return text;
+		}
+		
+		public void setText(be.belvilio.ehealth.technicalconnector.ra.domain.LocalizedText text)
+		{
+			this.text = text;
+		}
+		
+		[global::IKVM.Attributes.HideFromJavaAttribute()]
+		[System.Security.SecurityCritical()]
+		void System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+		{
+			ikvm.@internal.Serialization.writeObject(this, info);
+		}
+		
+		[global::IKVM.Attributes.HideFromJavaAttribute()]
+		protected GeneratedRevocationContract(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+		{
+			ikvm.@internal.Serialization.readObject(this, info);
+		}
+	}
+}
