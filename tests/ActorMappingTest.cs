@@ -9,13 +9,8 @@ public class ActorMappingTest
 	public void ActorMappedToActorTypeAndBackEqualsOriginal()
 	{
 		RaMapper mapper = new RaMapperSelmaGeneratedClass();
-		java.util.List ids = new java.util.ArrayList();
-		ids.add(ActorId.newBuilder().type("urn:be:fgov:person:ssin").value("85073003328").build());
-		ids.add(ActorId.newBuilder().type("urn:be:fgov:person:nihii").value("10000000").build());
-		java.util.List firstNames = new java.util.ArrayList();
-		firstNames.add("Jan");
-		firstNames.add("Pieter");
-		Actor actor = Actor.newBuilder().ids(ids).firstNames(firstNames).name("Peeters").build();
+		Actor actor = TestData.Actor("Peeters", "Jan", "Pieter");
+		actor.getIds().add(ActorId.newBuilder().type("urn:be:fgov:person:nihii").value("10000000").build());
 
 		ActorType actorType = mapper.asActorType(actor);
 
