@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 
 namespace java.lang
 {
-	[Serializable]
 	public class Object
 	{
 		public virtual bool equals(object o)
@@ -31,7 +30,6 @@ namespace java.lang
 		}
 	}
 
-	[Serializable]
 	public sealed class Boolean : Object
 	{
 		private readonly bool value;
@@ -78,7 +76,6 @@ namespace java.util
 		object get(int index);
 	}
 
-	[Serializable]
 	public class ArrayList : java.lang.Object, List
 	{
 		private readonly System.Collections.Generic.List<object> elements;
@@ -116,10 +113,6 @@ namespace java.util
 
 		public override bool equals(object o)
 		{
-			if (ReferenceEquals(this, o))
-			{
-				return true;
-			}
 			List other = o as List;
 			if (other == null || other.size() != size())
 			{
