@@ -32,21 +32,16 @@ namespace be.belvilio.ehealth.technicalconnector.ra.mapper
 				{
 					global::java.util.ArrayList arrayList = new global::java.util.ArrayList(inTextType.getValues().size());
 					global::java.util.Iterator iterator = inTextType.getValues().iterator();
-					while (true)
+					while (iterator.hasNext())
 					{
-						if (iterator.hasNext())
-						{
-							global::be.belvilio.ehealth.certra.core.v2.LocalizedString inLocalizedString = (global::be.belvilio.ehealth.certra.core.v2.LocalizedString)iterator.next();
-							arrayList.add(this.asLocalizedString(inLocalizedString));
-							continue;
-						}
-						break;
+						global::be.belvilio.ehealth.certra.core.v2.LocalizedString inLocalizedString = (global::be.belvilio.ehealth.certra.core.v2.LocalizedString)iterator.next();
+						arrayList.add(this.asLocalizedString(inLocalizedString));
 					}
 					localizedText.setValues(arrayList);
 				}
 				else
 				{
-					localizedText.setValues((global::java.util.List)null);
+					localizedText.setValues(null);
 				}
 			}
 			return localizedText;
@@ -85,11 +80,11 @@ namespace be.belvilio.ehealth.technicalconnector.ra.mapper
 				if (inActor.getIds() != null)
 				{
 					global::java.util.List ids = actorType.getIds();
-					global::java.util.Iterator iterator2 = inActor.getIds().iterator();
-					while (iterator2.hasNext())
+					global::java.util.Iterator idsIterator = inActor.getIds().iterator();
+					while (idsIterator.hasNext())
 					{
-						global::be.belvilio.ehealth.technicalconnector.ra.domain.ActorId inid = (global::be.belvilio.ehealth.technicalconnector.ra.domain.ActorId)iterator2.next();
-						ids.add(this.asId(inid));
+						global::be.belvilio.ehealth.technicalconnector.ra.domain.ActorId inActorId = (global::be.belvilio.ehealth.technicalconnector.ra.domain.ActorId)idsIterator.next();
+						ids.add(this.asId(inActorId));
 					}
 				}
 				actorType.setName(inActor.getName());
@@ -192,22 +187,22 @@ namespace be.belvilio.ehealth.technicalconnector.ra.mapper
 				}
 				else
 				{
-					actor.setFirstNames((global::java.util.List)null);
+					actor.setFirstNames(null);
 				}
 				if (inActorType.getIds() != null)
 				{
 					global::java.util.ArrayList arrayList = new global::java.util.ArrayList(inActorType.getIds().size());
-					global::java.util.Iterator iterator2 = inActorType.getIds().iterator();
-					while (iterator2.hasNext())
+					global::java.util.Iterator idsIterator = inActorType.getIds().iterator();
+					while (idsIterator.hasNext())
 					{
-						global::be.belvilio.ehealth.commons.core.v2.Id @out = (global::be.belvilio.ehealth.commons.core.v2.Id)iterator2.next();
-						arrayList.add(this.asActorId(@out));
+						global::be.belvilio.ehealth.commons.core.v2.Id inId = (global::be.belvilio.ehealth.commons.core.v2.Id)idsIterator.next();
+						arrayList.add(this.asActorId(inId));
 					}
 					actor.setIds(arrayList);
 				}
 				else
 				{
-					actor.setIds((global::java.util.List)null);
+					actor.setIds(null);
 				}
 				actor.setName(inActorType.getName());
 			}
@@ -300,7 +295,7 @@ namespace be.belvilio.ehealth.technicalconnector.ra.mapper
 				}
 				else
 				{
-					generateRevocationContractRequest.setPublicKeyIdentifier((byte[])null);
+					generateRevocationContractRequest.setPublicKeyIdentifier(null);
 				}
 				generateRevocationContractRequest.setRevocationReason(inRevocationContractRequest.getRevocationReason());
 				generateRevocationContractRequest.setSigner(this.asActorType(inRevocationContractRequest.getSigner()));
@@ -323,7 +318,7 @@ namespace be.belvilio.ehealth.technicalconnector.ra.mapper
 				}
 				else
 				{
-					certificate.setPublicKeyIdentifier((byte[])null);
+					certificate.setPublicKeyIdentifier(null);
 				}
 				if (inGenerateCertificateResponse.getReplacesCertificate() != null)
 				{
@@ -332,7 +327,7 @@ namespace be.belvilio.ehealth.technicalconnector.ra.mapper
 				}
 				else
 				{
-					certificate.setReplacesCertificate((byte[])null);
+					certificate.setReplacesCertificate(null);
 				}
 			}
 			return certificate;
@@ -353,7 +348,7 @@ namespace be.belvilio.ehealth.technicalconnector.ra.mapper
 				}
 				else
 				{
-					submitCSRForForeignerRequest.setCSR((byte[])null);
+					submitCSRForForeignerRequest.setCSR(null);
 				}
 				submitCSRForForeignerRequest.setForeignPerson(this.asActorType(inForeignerRequest.getForeignPerson()));
 				submitCSRForForeignerRequest.setId(inForeignerRequest.getId());
@@ -401,21 +396,16 @@ namespace be.belvilio.ehealth.technicalconnector.ra.mapper
 				{
 					global::java.util.ArrayList arrayList = new global::java.util.ArrayList(inGetActorQualitiesResponse.getOrganizationAuthorizations().size());
 					global::java.util.Iterator iterator = inGetActorQualitiesResponse.getOrganizationAuthorizations().iterator();
-					while (true)
+					while (iterator.hasNext())
 					{
-						if (iterator.hasNext())
-						{
-							global::be.belvilio.ehealth.certra.core.v2.OrganizationType inOrganizationType = (global::be.belvilio.ehealth.certra.core.v2.OrganizationType)iterator.next();
-							arrayList.add(this.asOrganization(inOrganizationType));
-							continue;
-						}
-						break;
+						global::be.belvilio.ehealth.certra.core.v2.OrganizationType inOrganizationType = (global::be.belvilio.ehealth.certra.core.v2.OrganizationType)iterator.next();
+						arrayList.add(this.asOrganization(inOrganizationType));
 					}
 					actorQualities.setOrganizationAuthorizations(arrayList);
 				}
 				else
 				{
-					actorQualities.setOrganizationAuthorizations((global::java.util.List)null);
+					actorQualities.setOrganizationAuthorizations(null);
 				}
 			}
 			return actorQualities;
@@ -437,7 +427,7 @@ namespace be.belvilio.ehealth.technicalconnector.ra.mapper
 				}
 				else
 				{
-					revokeRequest.setPublicKeyIdentifier((byte[])null);
+					revokeRequest.setPublicKeyIdentifier(null);
 				}
 			}
 			return revokeRequest;
