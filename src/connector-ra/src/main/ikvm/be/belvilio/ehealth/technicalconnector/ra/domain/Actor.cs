@@ -37,7 +37,7 @@ namespace be.belvilio.ehealth.technicalconnector.ra.domain
 		[global::IKVM.Attributes.LineNumberTableAttribute(36)]
 		public static global::be.belvilio.ehealth.technicalconnector.ra.domain.Actor.Builder newBuilder()
 		{
-			return new global::be.belvilio.ehealth.technicalconnector.ra.domain.Actor.Builder((global::be.belvilio.ehealth.technicalconnector.ra.domain.Actor.__DummyBuilderClass)null);
+			return new global::be.belvilio.ehealth.technicalconnector.ra.domain.Actor.Builder(null);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTableAttribute(41)]
@@ -123,14 +123,14 @@ namespace be.belvilio.ehealth.technicalconnector.ra.domain
 				return false;
 			}
 			be.belvilio.ehealth.technicalconnector.ra.domain.Actor c = (be.belvilio.ehealth.technicalconnector.ra.domain.Actor)o;
-			return new global::org.apache.commons.lang3.builder.EqualsBuilder().append((global::System.Object)this.getIds(), (global::System.Object)c.getIds()).append((global::System.Object)this.getFirstNames(), (global::System.Object)c.getFirstNames()).append((global::System.Object)this.getName(), (global::System.Object)c.getName()).isEquals();
+			return new global::org.apache.commons.lang3.builder.EqualsBuilder().append(this.getIds(), c.getIds()).append(this.getFirstNames(), c.getFirstNames()).append(this.getName(), c.getName()).isEquals();
 		}
 		
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 			159, 107, 98, 118, 108, 107, 232, 61})]
 		public override int hashCode()
 		{
-			return new global::org.apache.commons.lang3.builder.HashCodeBuilder(17, 37).append((global::System.Object)this.getIds()).append((global::System.Object)this.getFirstNames()).append((global::System.Object)this.getName()).toHashCode();
+			return new global::org.apache.commons.lang3.builder.HashCodeBuilder(17, 37).append(this.getIds()).append(this.getFirstNames()).append(this.getName()).toHashCode();
 		}
 		
 		
@@ -183,7 +183,7 @@ namespace be.belvilio.ehealth.technicalconnector.ra.domain
 			[global::IKVM.Attributes.LineNumberTableAttribute(118)]
 			public be.belvilio.ehealth.technicalconnector.ra.domain.Actor build()
 			{
-				return new be.belvilio.ehealth.technicalconnector.ra.domain.Actor(this, (be.belvilio.ehealth.technicalconnector.ra.domain.Actor.__DummyBuilderClass)null);
+				return new be.belvilio.ehealth.technicalconnector.ra.domain.Actor(this, null);
 			}
 			
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Synthetic)]

@@ -33,7 +33,7 @@ namespace be.belvilio.ehealth.technicalconnector.ra.domain
 		[global::IKVM.Attributes.LineNumberTableAttribute(47)]
 		public static global::be.belvilio.ehealth.technicalconnector.ra.domain.ActorId.Builder newBuilder()
 		{
-			return new global::be.belvilio.ehealth.technicalconnector.ra.domain.ActorId.Builder((global::be.belvilio.ehealth.technicalconnector.ra.domain.ActorId.__DummyBuilderClass)null);
+			return new global::be.belvilio.ehealth.technicalconnector.ra.domain.ActorId.Builder(null);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTableAttribute(35)]
@@ -96,14 +96,14 @@ namespace be.belvilio.ehealth.technicalconnector.ra.domain
 				return false;
 			}
 			be.belvilio.ehealth.technicalconnector.ra.domain.ActorId c = (be.belvilio.ehealth.technicalconnector.ra.domain.ActorId)o;
-			return new global::org.apache.commons.lang3.builder.EqualsBuilder().append((global::System.Object)this.getValue(), (global::System.Object)c.getValue()).append((global::System.Object)this.getType(), (global::System.Object)c.getType()).isEquals();
+			return new global::org.apache.commons.lang3.builder.EqualsBuilder().append(this.getValue(), c.getValue()).append(this.getType(), c.getType()).isEquals();
 		}
 		
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 			159, 114, 66, 118, 107, 8})]
 		public override int hashCode()
 		{
-			return new global::org.apache.commons.lang3.builder.HashCodeBuilder(17, 37).append((global::System.Object)this.getValue()).append((global::System.Object)this.getType()).toHashCode();
+			return new global::org.apache.commons.lang3.builder.HashCodeBuilder(17, 37).append(this.getValue()).append(this.getType()).toHashCode();
 		}
 		
 		[global::IKVM.Attributes.LineNumberTableAttribute(12)]
@@ -143,7 +143,7 @@ namespace be.belvilio.ehealth.technicalconnector.ra.domain
 			[global::IKVM.Attributes.LineNumberTableAttribute(91)]
 			public be.belvilio.ehealth.technicalconnector.ra.domain.ActorId build()
 			{
-				return new be.belvilio.ehealth.technicalconnector.ra.domain.ActorId(this, (be.belvilio.ehealth.technicalconnector.ra.domain.ActorId.__DummyBuilderClass)null);
+				return new be.belvilio.ehealth.technicalconnector.ra.domain.ActorId(this, null);
 			}
 			
 			[global::IKVM.Attributes.LineNumberTableAttribute(54)]

@@ -56,7 +56,7 @@ namespace be.belvilio.ehealth.technicalconnector.ra.domain
 		[global::IKVM.Attributes.LineNumberTableAttribute(31)]
 		public static global::be.belvilio.ehealth.technicalconnector.ra.domain.CertificateIdentifier.Builder newBuilder()
 		{
-			return new global::be.belvilio.ehealth.technicalconnector.ra.domain.CertificateIdentifier.Builder((be.belvilio.ehealth.technicalconnector.ra.domain.CertificateIdentifier.__DummyBuilderClass)null);
+			return new global::be.belvilio.ehealth.technicalconnector.ra.domain.CertificateIdentifier.Builder(null);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -93,14 +93,14 @@ namespace be.belvilio.ehealth.technicalconnector.ra.domain
 				return false;
 			}
 			be.belvilio.ehealth.technicalconnector.ra.domain.CertificateIdentifier c = (be.belvilio.ehealth.technicalconnector.ra.domain.CertificateIdentifier)o;
-			return new global::org.apache.commons.lang3.builder.EqualsBuilder().append((global::System.Object)this.getActor(), (global::System.Object)c.getActor()).append((global::System.Object)this.getApplicationId(), (global::System.Object)c.getApplicationId()).isEquals();
+			return new global::org.apache.commons.lang3.builder.EqualsBuilder().append(this.getActor(), c.getActor()).append(this.getApplicationId(), c.getApplicationId()).isEquals();
 		}
 		
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 			159, 114, 98, 118, 107, 8})]
 		public override int hashCode()
 		{
-			return new global::org.apache.commons.lang3.builder.HashCodeBuilder(17, 37).append((global::System.Object)this.getActor()).append((global::System.Object)this.getApplicationId()).toHashCode();
+			return new global::org.apache.commons.lang3.builder.HashCodeBuilder(17, 37).append(this.getActor()).append(this.getApplicationId()).toHashCode();
 		}
 		
 		[global::IKVM.Attributes.HideFromJavaAttribute()]
@@ -140,7 +140,7 @@ namespace be.belvilio.ehealth.technicalconnector.ra.domain
 			[global::IKVM.Attributes.LineNumberTableAttribute(75)]
 			public be.belvilio.ehealth.technicalconnector.ra.domain.CertificateIdentifier build()
 			{
-				return new be.belvilio.ehealth.technicalconnector.ra.domain.CertificateIdentifier(this, (be.belvilio.ehealth.technicalconnector.ra.domain.CertificateIdentifier.__DummyBuilderClass)null);
+				return new be.belvilio.ehealth.technicalconnector.ra.domain.CertificateIdentifier(this, null);
 			}
 			
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Synthetic)]
